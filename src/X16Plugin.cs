@@ -27,7 +27,7 @@ namespace elvavel.X16
 
         private void LoadAssets()
         {
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "elvavel.X16");
+            new Harmony("elvavel.X16").PatchAll(Assembly.GetExecutingAssembly());
             // Registers the x16 bundle for loading from the plugin's own folder.
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "elvavel.X16", "", "", "x16", "");
         }

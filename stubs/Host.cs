@@ -43,7 +43,7 @@ namespace OtherLoader
 {
     public static class OtherLoader
     {
-        public static void RegisterDirectLoad(string folderPath, string guid, string dependancy, string loadFirst, string loadAny, string loadLast) =>
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependency, string loadFirst, string loadAny, string loadLast) =>
             Console.WriteLine(guid + " loads " + Path.Combine(folderPath, loadAny));
     }
 }
